@@ -1,0 +1,8 @@
+using System;
+using DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA;
+
+// Prints, for each offset given, whether the table entry it points at is set.
+foreach (string offset in args)
+{
+	Console.WriteLine(offset + ": " + JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH.DMOMLFPBJCIAEJCBNPACNHMLBPKGPBFIDPKI(int.Parse(offset)));
+}
