@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -11,17 +10,6 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 
 		// The entries that the indices point at; empty until the first check.
 		private static byte[] PeisAXteQ = new byte[0];
-
-		// AES-256 fits the 32-byte key and 16-byte IV that the check hands it.
-		private static SymmetricAlgorithm NCAIBBILHJAAALJHJOMAAKEAKOANAFJBFMBM()
-		{
-			return Aes.Create();
-		}
-
-		private static AssemblyName DAMEDCELALEFOGBMMPDIHNBLKDIEOOLNPDJK(Assembly assembly)
-		{
-			return assembly.GetName();
-		}
 
 		// The SHA-256 hash of the name's UTF-8 bytes: a table of 32 entries.
 		private static byte[] IIKHIGDNACOLFPDFCOEOEHDFCEMMHJGABLJN(string name)

@@ -38,7 +38,7 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 					iv[13] = publicKeyToken[6];
 					iv[15] = publicKeyToken[7];
 				}
-				SymmetricAlgorithm symmetricAlgorithm = NCAIBBILHJAAALJHJOMAAKEAKOANAFJBFMBM();
+				SymmetricAlgorithm symmetricAlgorithm = Aes.Create();
 				symmetricAlgorithm.Mode = CipherMode.CBC;
 				ICryptoTransform cryptoTransform = symmetricAlgorithm.CreateDecryptor(key, iv);
 				MemoryStream memoryStream = new MemoryStream();
@@ -55,7 +55,7 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 			if (PeisAXteQ.Length == 0)
 			{
 				Assembly assembly = typeof(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH).Assembly;
-				PeisAXteQ = IIKHIGDNACOLFPDFCOEOEHDFCEMMHJGABLJN(DAMEDCELALEFOGBMMPDIHNBLKDIEOOLNPDJK(assembly).ToString());
+				PeisAXteQ = IIKHIGDNACOLFPDFCOEOEHDFCEMMHJGABLJN(assembly.GetName().ToString());
 			}
 			int index = 0;
 			try
