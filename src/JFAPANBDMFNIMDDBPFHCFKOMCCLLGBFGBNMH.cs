@@ -16,7 +16,7 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 		{
 			// The table is decrypted once, on first call; later calls reuse it while it is
 			// non-empty.
-			if (RyTb7glOW.Length == 0)
+			if (indexTable.Length == 0)
 			{
 				Assembly assembly = typeof(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH).Assembly;
 				BinaryReader binaryReader = new BinaryReader(assembly.GetManifestResourceStream("260b22a8-d243-49c9-b022-1f54d78dfe79"));
@@ -47,15 +47,15 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 				// Writes the final padded block; without it the last block is missing from the
 				// output.
 				cryptoStream.FlushFinalBlock();
-				RyTb7glOW = memoryStream.ToArray();
+				indexTable = memoryStream.ToArray();
 				memoryStream.Close();
 				cryptoStream.Close();
 				binaryReader.Close();
 			}
-			if (PeisAXteQ.Length == 0)
+			if (entryTable.Length == 0)
 			{
 				Assembly assembly = typeof(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH).Assembly;
-				PeisAXteQ = IIKHIGDNACOLFPDFCOEOEHDFCEMMHJGABLJN(assembly.GetName().ToString());
+				entryTable = HashName(assembly.GetName().ToString());
 			}
 			int index = 0;
 			try
@@ -63,10 +63,10 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 				byte[] indexBytes = new byte[4];
 				// Reads four bytes at offset a as a little-endian Int32. If a is out of range,
 				// index stays 0.
-				indexBytes[0] = RyTb7glOW[a];
-				indexBytes[1] = RyTb7glOW[a + 1];
-				indexBytes[2] = RyTb7glOW[a + 2];
-				indexBytes[3] = RyTb7glOW[a + 3];
+				indexBytes[0] = indexTable[a];
+				indexBytes[1] = indexTable[a + 1];
+				indexBytes[2] = indexTable[a + 2];
+				indexBytes[3] = indexTable[a + 3];
 				index = BitConverter.ToInt32(indexBytes, 0);
 			}
 			catch
@@ -76,7 +76,7 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 			{
 				// An entry counts as set only when it equals 128. An out-of-range index returns
 				// false.
-				if (PeisAXteQ[index] == 128)
+				if (entryTable[index] == 128)
 				{
 					return true;
 				}
