@@ -12,7 +12,7 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 		/// Kept out of inlining so the method stays a separate call.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static bool DMOMLFPBJCIAEJCBNPACNHMLBPKGPBFIDPKI(int a)
+		internal static bool DMOMLFPBJCIAEJCBNPACNHMLBPKGPBFIDPKI(int offset)
 		{
 			// The table is decrypted once, on first call; later calls reuse it while it is
 			// non-empty.
@@ -61,12 +61,12 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 			try
 			{
 				byte[] indexBytes = new byte[4];
-				// Reads four bytes at offset a as a little-endian Int32. If a is out of range,
+				// Reads four bytes at the offset as a little-endian Int32. If it is out of range,
 				// index stays 0.
-				indexBytes[0] = indexTable[a];
-				indexBytes[1] = indexTable[a + 1];
-				indexBytes[2] = indexTable[a + 2];
-				indexBytes[3] = indexTable[a + 3];
+				indexBytes[0] = indexTable[offset];
+				indexBytes[1] = indexTable[offset + 1];
+				indexBytes[2] = indexTable[offset + 2];
+				indexBytes[3] = indexTable[offset + 3];
 				index = BitConverter.ToInt32(indexBytes, 0);
 			}
 			catch

@@ -13,8 +13,8 @@ public class CheckTests
 	[InlineData(4)]   // entry 0 is not 128
 	[InlineData(8)]   // index 40 is past the 32 entries
 	[InlineData(100)] // offset past the table: index stays 0
-	public void OtherOffsetsAreNotSet(int a)
+	public void OtherOffsetsAreNotSet(int offset)
 	{
-		Assert.False(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH.DMOMLFPBJCIAEJCBNPACNHMLBPKGPBFIDPKI(a));
+		Assert.False(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH.DMOMLFPBJCIAEJCBNPACNHMLBPKGPBFIDPKI(offset));
 	}
 }
