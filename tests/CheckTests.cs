@@ -6,7 +6,7 @@ public class CheckTests
 	[Fact]
 	public void EntryOfOffsetZeroIsSet()
 	{
-		Assert.True(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH.DMOMLFPBJCIAEJCBNPACNHMLBPKGPBFIDPKI(0));
+		Assert.True(TableCheck.IsEntrySet(0));
 	}
 
 	[Theory]
@@ -15,6 +15,6 @@ public class CheckTests
 	[InlineData(100)] // offset past the table: index stays 0
 	public void OtherOffsetsAreNotSet(int offset)
 	{
-		Assert.False(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH.DMOMLFPBJCIAEJCBNPACNHMLBPKGPBFIDPKI(offset));
+		Assert.False(TableCheck.IsEntrySet(offset));
 	}
 }

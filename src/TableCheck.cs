@@ -6,19 +6,19 @@ using System.Security.Cryptography;
 
 namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 {
-	internal partial class JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH
+	internal partial class TableCheck
 	{
 		/// <summary>
 		/// Kept out of inlining so the method stays a separate call.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static bool DMOMLFPBJCIAEJCBNPACNHMLBPKGPBFIDPKI(int offset)
+		internal static bool IsEntrySet(int offset)
 		{
 			// The table is decrypted once, on first call; later calls reuse it while it is
 			// non-empty.
 			if (indexTable.Length == 0)
 			{
-				Assembly assembly = typeof(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH).Assembly;
+				Assembly assembly = typeof(TableCheck).Assembly;
 				BinaryReader binaryReader = new BinaryReader(assembly.GetManifestResourceStream("260b22a8-d243-49c9-b022-1f54d78dfe79"));
 				binaryReader.BaseStream.Position = 0L;
 				byte[] encrypted = binaryReader.ReadBytes((int)binaryReader.BaseStream.Length);
@@ -54,7 +54,7 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 			}
 			if (entryTable.Length == 0)
 			{
-				Assembly assembly = typeof(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH).Assembly;
+				Assembly assembly = typeof(TableCheck).Assembly;
 				entryTable = HashName(assembly.GetName().ToString());
 			}
 			int index = 0;

@@ -3,7 +3,7 @@ using System.Text;
 
 namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 {
-	internal partial class JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH
+	internal partial class TableCheck
 	{
 		// The decrypted table of Int32 indices; empty until the first check.
 		private static byte[] indexTable = new byte[0];
